@@ -19,7 +19,7 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel {
     [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Microsoft.TeamFounation.Migration.EntityModel", Name="ConfigConflictResolutionRuleScope")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class ConfigConflictResolutionRuleScope : EntityObject {
+    public partial class ConfigConflictResolutionRuleScope : EntityObject {
         /// <summary>
         /// Create a new ConfigConflictResolutionRuleScope object.
         /// </summary>

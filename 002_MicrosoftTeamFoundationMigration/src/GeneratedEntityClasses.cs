@@ -16,7 +16,7 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel
     [EdmEntityTypeAttribute(NamespaceName="Microsoft.TeamFounation.Migration.EntityModel", Name="ConfigConflictType")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class ConfigConflictType : EntityObject
+    public partial class ConfigConflictType : EntityObject
     {
         /// <summary>
         /// Create a new ConfigConflictType object.
@@ -224,7 +224,7 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel
     [EdmEntityTypeAttribute(NamespaceName="Microsoft.TeamFounation.Migration.EntityModel", Name="ConfigConflictResolutionAction")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class ConfigConflictResolutionAction : EntityObject
+    public partial class ConfigConflictResolutionAction : EntityObject
     {
         /// <summary>
         /// Create a new ConfigConflictResolutionAction object.
@@ -411,7 +411,7 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel
     [EdmEntityTypeAttribute(NamespaceName="Microsoft.TeamFounation.Migration.EntityModel", Name="ConfigConflictResolutionRule")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class ConfigConflictResolutionRule : EntityObject
+    public partial class ConfigConflictResolutionRule : EntityObject
     {
         /// <summary>
         /// Create a new ConfigConflictResolutionRule object.
