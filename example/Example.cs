@@ -72,8 +72,9 @@ static class Example
         Console.WriteLine("  '{0}' is left of sessions [{1}], right of [{2}]", left.FriendlyName, Ids(left.SessionsAsLeftSource), Ids(left.SessionsAsRightSource));
         Console.WriteLine("  '{0}' is left of sessions [{1}], right of [{2}]", right.FriendlyName, Ids(right.SessionsAsLeftSource), Ids(right.SessionsAsRightSource));
         Console.WriteLine("  RTConflict {0}: type '{1}', source side '{2}'", conflict.Id, conflict.ConflictType.FriendlyName, conflict.SourceSideMigrationSource.FriendlyName);
+        Console.WriteLine("  '{0}' is the source side of conflicts [{1}]", left.FriendlyName, string.Join(", ", left.ConflictsAsSourceSide.Select(c => c.Id)));
         Console.WriteLine("  RTConflictType '{0}': conflicts [{1}]", conflictType.FriendlyName, string.Join(", ", conflictType.Conflicts.Select(c => c.Id)));
-        Console.WriteLine("  RTMigrationSourceConfig {0}: source '{1}'; '{1}' configs [{2}]", leftConfig.Id, leftConfig.MigrationSource.FriendlyName, string.Join(", ", left.Configs.Select(c => c.Id)));
+        Console.WriteLine("  RTMigrationSourceConfig {0}: source '{1}', left side of session configs [{3}]; '{1}' configs [{2}]", leftConfig.Id, leftConfig.MigrationSource.FriendlyName, string.Join(", ", left.Configs.Select(c => c.Id)), string.Join(", ", leftConfig.SessionConfigsAsLeft.Select(c => c.Id)));
         Console.WriteLine("  SessionGroupConfig {0}: group '{1}'; group configs [{2}]", groupConfig.Id, groupConfig.SessionGroup.FriendlyName, string.Join(", ", group.Configs.Select(c => c.Id)));
         Console.WriteLine("  SessionConfig {0}: group config {1}; group config's session configs [{2}]", sessionConfig.Id, sessionConfig.SessionGroupConfig.Id, string.Join(", ", groupConfig.SessionConfigs.Select(c => c.Id)));
 
