@@ -17,8 +17,6 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel
     /// </summary>
     public partial class RTConflict : global::System.Data.Objects.DataClasses.EntityObject
     {
-        #region Factory Method
-        #endregion
         #region Primitive Properties
     
         /// <summary>
@@ -44,9 +42,6 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel
         }
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
         private global::System.Nullable<global::System.Int32> _ConflictCount;
-        #endregion
-        #region Navigation Properties
-
         #endregion
 
     }
