@@ -13,10 +13,10 @@ static class ModelTests
         int factories = 0;
         foreach (var type in typeof(RTSession).Assembly.GetTypes())
         {
-            var factory = type.GetMethod("Create" + type.Name, BindingFlags.Public | BindingFlags.Static);
+            var factory = FactoryOf(type);
             if (factory == null) continue;
             var parameters = factory.GetParameters();
-            var args = parameters.Select((p, i) => Distinct(p.ParameterType, i)).ToArray();
+            var args = ArgumentsFor(factory);
             object entity = factory.Invoke(null, args);
             for (int i = 0; i < parameters.Length; i++)
             {
@@ -26,6 +26,17 @@ static class ModelTests
             factories++;
         }
         Assert.True(factories >= 50, "factories of both models found, saw " + factories);
+    }
+
+    public static MethodInfo FactoryOf(Type type)
+    {
+        return type.GetMethod("Create" + type.Name, BindingFlags.Public | BindingFlags.Static);
+    }
+
+    // A different value for each parameter of the factory, so that a swapped argument shows.
+    public static object[] ArgumentsFor(MethodInfo factory)
+    {
+        return factory.GetParameters().Select((p, i) => Distinct(p.ParameterType, i)).ToArray();
     }
 
     static object Distinct(Type type, int i)

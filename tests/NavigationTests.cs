@@ -44,11 +44,10 @@ static class NavigationTests
         return list != null ? list.Cast<object>().Contains(owner) : value == owner;
     }
 
-    // Makes an entity through its own CreateXxx factory, with "x" for strings and defaults otherwise.
+    // Makes an entity through its own CreateXxx factory.
     static object Create(Type type)
     {
-        var factory = type.GetMethod("Create" + type.Name, BindingFlags.Public | BindingFlags.Static);
-        var args = factory.GetParameters().Select(p => p.ParameterType == typeof(string) ? "x" : (p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null)).ToArray();
-        return factory.Invoke(null, args);
+        var factory = ModelTests.FactoryOf(type);
+        return factory.Invoke(null, ModelTests.ArgumentsFor(factory));
     }
 }
