@@ -25,13 +25,14 @@ static class Example
         var left = RTMigrationSource.CreateRTMigrationSource(1, Guid.NewGuid(), input["left source"].First(), "server", url, "left");
         var right = RTMigrationSource.CreateRTMigrationSource(2, Guid.NewGuid(), input["right source"].First(), "server", url, "right");
         var leftConfig = RTMigrationSourceConfig.CreateRTMigrationSourceConfig(1, DateTime.UtcNow);
-        var sessions = input["session"].Select((name, i) => RTSession.CreateRTSession(i + 1, Guid.NewGuid())).ToList();
+        var sessionNames = input["session"].ToList();
+        var sessions = sessionNames.Select((name, i) => RTSession.CreateRTSession(i + 1, Guid.NewGuid())).ToList();
         var runs = sessions.Select((s, i) => RTSessionRun.CreateRTSessionRun(i + 1, false)).ToList();
         var runConfig = RTSessionConfig.CreateRTSessionConfig(1);
         var conflictType = RTConflictType.CreateRTConflictType(1, Guid.NewGuid(), input["conflict type"].First());
         var conflict = RTConflict.CreateRTConflict(1, 0, Guid.NewGuid());
         Console.WriteLine("created RTMigrationSource {0} '{1}' and {2} '{3}' at {4}, RTMigrationSourceConfig {5}", left.Id, left.FriendlyName, right.Id, right.FriendlyName, url, leftConfig.Id);
-        foreach (var s in sessions) Console.WriteLine("created RTSession {0} {1}", s.Id, s.SessionUniqueId);
+        foreach (var s in sessions) Console.WriteLine("created RTSession {0} '{1}' {2}", s.Id, sessionNames[s.Id - 1], s.SessionUniqueId);
         foreach (var r in runs) Console.WriteLine("created RTSessionRun {0} preview={1}", r.Id, r.IsPreview);
         Console.WriteLine("created RTSessionConfig {0}", runConfig.Id);
         Console.WriteLine("created RTConflictType {0} '{1}', RTConflict {2} status {3}", conflictType.Id, conflictType.FriendlyName, conflict.Id, conflict.Status);
