@@ -361,7 +361,7 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel {
             }
         }
         /// <summary>
-        /// Many-to-one end of FK_ValueMapCollection1, so each Mapping belongs to at most one value
+        /// Single-valued end of FK_ValueMapCollection1, so each Mapping belongs to at most one value
         /// mapping. It is a separate association from FK_ValueMapCollection2, which links field
         /// mappings to value mappings.
         /// </summary>
