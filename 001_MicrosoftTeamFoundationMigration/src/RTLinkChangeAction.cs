@@ -143,20 +143,18 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel {
             get {
                 return this._Status;
             }
-            // Status is a plain int with no range check. Its hooks are StatusChanging and
-            // StatusChanged, without the On prefix, so an implementing declaration must use
-            // exactly those names.
+            // Status is a plain int with no range check.
             set {
-                this.StatusChanging(value);
+                this.OnStatusChanging(value);
                 this.ReportPropertyChanging("Status");
                 this._Status = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Status");
-                this.StatusChanged();
+                this.OnStatusChanged();
             }
         }
         private int _Status;
-        partial void StatusChanging(int value);
-        partial void StatusChanged();
+        partial void OnStatusChanging(int value);
+        partial void OnStatusChanged();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -170,16 +168,16 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel {
             // SetValidValue accepts the nullable as is. Null stays distinct from 0, so code that
             // reads ExecutionOrder must handle the empty case rather than assume a number.
             set {
-                this.ExecutionOrderChanging(value);
+                this.OnExecutionOrderChanging(value);
                 this.ReportPropertyChanging("ExecutionOrder");
                 this._ExecutionOrder = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ExecutionOrder");
-                this.ExecutionOrderChanged();
+                this.OnExecutionOrderChanged();
             }
         }
         private Nullable<int> _ExecutionOrder;
-        partial void ExecutionOrderChanging(Nullable<int> value);
-        partial void ExecutionOrderChanged();
+        partial void OnExecutionOrderChanging(Nullable<int> value);
+        partial void OnExecutionOrderChanged();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -194,16 +192,16 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel {
             // as it was, and RTLinkChangeGroup.ContainsConflictedAction is not updated either; the
             // caller keeps them in step.
             set {
-                this.ConflictedChanging(value);
+                this.OnConflictedChanging(value);
                 this.ReportPropertyChanging("Conflicted");
                 this._Conflicted = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Conflicted");
-                this.ConflictedChanged();
+                this.OnConflictedChanged();
             }
         }
         private bool _Conflicted;
-        partial void ConflictedChanging(bool value);
-        partial void ConflictedChanged();
+        partial void OnConflictedChanging(bool value);
+        partial void OnConflictedChanged();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -214,8 +212,8 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel {
             get {
                 return this._SourceId;
             }
-            // SourceId is required like the other Guids and uses the On-prefixed hooks. Its value
-            // is stored without further checks.
+            // SourceId is required like the other Guids. Its value is stored without further
+            // checks.
             set {
                 this.OnSourceIdChanging(value);
                 this.ReportPropertyChanging("SourceId");

@@ -118,20 +118,17 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel {
             get {
                 return this._SessionGroupUniqueId;
             }
-            // The hooks for this property are SessionGroupUniqueIdChanging and
-            // SessionGroupUniqueIdChanged, without the On prefix used by most other properties in
-            // this class.
             set {
-                this.SessionGroupUniqueIdChanging(value);
+                this.OnSessionGroupUniqueIdChanging(value);
                 this.ReportPropertyChanging("SessionGroupUniqueId");
                 this._SessionGroupUniqueId = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SessionGroupUniqueId");
-                this.SessionGroupUniqueIdChanged();
+                this.OnSessionGroupUniqueIdChanged();
             }
         }
         private global::System.Guid _SessionGroupUniqueId;
-        partial void SessionGroupUniqueIdChanging(global::System.Guid value);
-        partial void SessionGroupUniqueIdChanged();
+        partial void OnSessionGroupUniqueIdChanging(global::System.Guid value);
+        partial void OnSessionGroupUniqueIdChanged();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -184,19 +181,18 @@ namespace Microsoft.TeamFoundation.Migration.EntityModel {
             get {
                 return this._GroupName;
             }
-            // GroupName is optional text, and passing true lets null through. GroupNameChanging
-            // and GroupNameChanged also lack the On prefix.
+            // GroupName is optional text, and passing true lets null through.
             set {
-                this.GroupNameChanging(value);
+                this.OnGroupNameChanging(value);
                 this.ReportPropertyChanging("GroupName");
                 this._GroupName = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("GroupName");
-                this.GroupNameChanged();
+                this.OnGroupNameChanged();
             }
         }
         private string _GroupName;
-        partial void GroupNameChanging(string value);
-        partial void GroupNameChanged();
+        partial void OnGroupNameChanging(string value);
+        partial void OnGroupNameChanged();
 
         /// <summary>
         /// No Metadata Documentation available.
